@@ -3,14 +3,9 @@ namespace GeneXus.Programs
 {
 	using System;
 	using GeneXus.Application;
-	using GeneXus.Mail;
-	using GeneXus.Metadata;
-	using GeneXus.Management;
-	using GeneXus.Storage;
 	using GeneXus.Utils;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
-	using GeneXus.Reorg;
 	using GeneXus.Programs;
 
 	public partial class cuotas_dvgetfilterdata__sc3 : DataStoreHelperBase , IDataStoreHelper

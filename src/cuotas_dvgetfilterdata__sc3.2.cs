@@ -1,14 +1,8 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Mail;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.WebServices;
 namespace GeneXus.Programs
 {
 	public partial class cuotas_dvgetfilterdata__sc3 : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper

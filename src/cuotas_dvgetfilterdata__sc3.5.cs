@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using System.Data.SqlTypes;
-using GeneXus.Data.ADO;
 namespace GeneXus.Programs {
    public partial class cuotas_dvgetfilterdata__sc3 : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {

@@ -5,8 +5,6 @@ using System.Data.SqlTypes;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Search;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Programs;
 

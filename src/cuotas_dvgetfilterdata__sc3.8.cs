@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using GeneXus.Data;
-using GeneXus.Cryptography;
 namespace GeneXus.Programs {
 	public partial class cuotas_dvgetfilterdata__sc3 : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper {
 		/// <summary>

@@ -2,10 +2,8 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Application;
-using GeneXus.Metadata;
 namespace GeneXus.Programs
 {
 	public partial class cuotas_dvgetfilterdata__sc3 : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper
@@ -40,7 +38,7 @@ namespace GeneXus.Programs
 			// operator 1 puts '%' in front of it. Example: selector PCTABLE_DEUDAPOLIZANUMERO,
 			// operator 0, value "123" adds this clause and leaves slot 1 at 0. The next test fails
 			// for that input, so slot 2 becomes 1.
-			if ( StringUtil.StrCmp(AV110Cuotas_dvds_1_dynamicfiltersselector1, "PCTABLE_DEUDAPOLIZANUMERO") == 0 && AV111Cuotas_dvds_2_dynamicfiltersoperator1 == 0 && ! StringUtil.StrCmp(StringUtil.RTrim( AV112Cuotas_dvds_3_pctable_deudapolizanumero1), "") == 0 )
+			if ( StringUtil.StrCmp(AV110Cuotas_dvds_1_dynamicfiltersselector1, "PCTABLE_DEUDAPOLIZANUMERO") == 0 && AV111Cuotas_dvds_2_dynamicfiltersoperator1 == 0 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV112Cuotas_dvds_3_pctable_deudapolizanumero1), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PolizaNumero] like @lV112Cuotas_dvds_3_pctable_deudapolizanumero1)";
 			}
@@ -50,7 +48,7 @@ namespace GeneXus.Programs
 				// stay paired, even for combinations that can never be true together.
 				GXv_int3[1] = 1;
 			}
-			if ( StringUtil.StrCmp(AV110Cuotas_dvds_1_dynamicfiltersselector1, "PCTABLE_DEUDAPOLIZANUMERO") == 0 && AV111Cuotas_dvds_2_dynamicfiltersoperator1 == 1 && ! StringUtil.StrCmp(StringUtil.RTrim( AV112Cuotas_dvds_3_pctable_deudapolizanumero1), "") == 0 )
+			if ( StringUtil.StrCmp(AV110Cuotas_dvds_1_dynamicfiltersselector1, "PCTABLE_DEUDAPOLIZANUMERO") == 0 && AV111Cuotas_dvds_2_dynamicfiltersoperator1 == 1 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV112Cuotas_dvds_3_pctable_deudapolizanumero1), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PolizaNumero] like '%' + @lV112Cuotas_dvds_3_pctable_deudapolizanumero1)";
 			}
@@ -58,7 +56,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[2] = 1;
 			}
-			if ( StringUtil.StrCmp(AV110Cuotas_dvds_1_dynamicfiltersselector1, "PCTABLE_DEUDACONTRATANTERUT") == 0 && AV111Cuotas_dvds_2_dynamicfiltersoperator1 == 0 && ! StringUtil.StrCmp(StringUtil.RTrim( AV113Cuotas_dvds_4_pctable_deudacontratanterut1), "") == 0 )
+			if ( StringUtil.StrCmp(AV110Cuotas_dvds_1_dynamicfiltersselector1, "PCTABLE_DEUDACONTRATANTERUT") == 0 && AV111Cuotas_dvds_2_dynamicfiltersoperator1 == 0 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV113Cuotas_dvds_4_pctable_deudacontratanterut1), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([ContratanteRut] like @lV113Cuotas_dvds_4_pctable_deudacontratanterut1)";
 			}
@@ -66,7 +64,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[3] = 1;
 			}
-			if ( StringUtil.StrCmp(AV110Cuotas_dvds_1_dynamicfiltersselector1, "PCTABLE_DEUDACONTRATANTERUT") == 0 && AV111Cuotas_dvds_2_dynamicfiltersoperator1 == 1 && ! StringUtil.StrCmp(StringUtil.RTrim( AV113Cuotas_dvds_4_pctable_deudacontratanterut1), "") == 0 )
+			if ( StringUtil.StrCmp(AV110Cuotas_dvds_1_dynamicfiltersselector1, "PCTABLE_DEUDACONTRATANTERUT") == 0 && AV111Cuotas_dvds_2_dynamicfiltersoperator1 == 1 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV113Cuotas_dvds_4_pctable_deudacontratanterut1), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([ContratanteRut] like '%' + @lV113Cuotas_dvds_4_pctable_deudacontratanterut1)";
 			}
@@ -74,7 +72,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[4] = 1;
 			}
-			if ( StringUtil.StrCmp(AV110Cuotas_dvds_1_dynamicfiltersselector1, "PCTABLE_DEUDACONTRATANTENOMBRECOMPLETO") == 0 && AV111Cuotas_dvds_2_dynamicfiltersoperator1 == 0 && ! StringUtil.StrCmp(StringUtil.RTrim( AV114Cuotas_dvds_5_pctable_deudacontratantenombrecompleto1), "") == 0 )
+			if ( StringUtil.StrCmp(AV110Cuotas_dvds_1_dynamicfiltersselector1, "PCTABLE_DEUDACONTRATANTENOMBRECOMPLETO") == 0 && AV111Cuotas_dvds_2_dynamicfiltersoperator1 == 0 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV114Cuotas_dvds_5_pctable_deudacontratantenombrecompleto1), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([ContratanteNombreCompleto] like @lV114Cuotas_dvds_5_pctable_deudacontratantenombrecompleto1)";
 			}
@@ -82,7 +80,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[5] = 1;
 			}
-			if ( StringUtil.StrCmp(AV110Cuotas_dvds_1_dynamicfiltersselector1, "PCTABLE_DEUDACONTRATANTENOMBRECOMPLETO") == 0 && AV111Cuotas_dvds_2_dynamicfiltersoperator1 == 1 && ! StringUtil.StrCmp(StringUtil.RTrim( AV114Cuotas_dvds_5_pctable_deudacontratantenombrecompleto1), "") == 0 )
+			if ( StringUtil.StrCmp(AV110Cuotas_dvds_1_dynamicfiltersselector1, "PCTABLE_DEUDACONTRATANTENOMBRECOMPLETO") == 0 && AV111Cuotas_dvds_2_dynamicfiltersoperator1 == 1 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV114Cuotas_dvds_5_pctable_deudacontratantenombrecompleto1), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([ContratanteNombreCompleto] like '%' + @lV114Cuotas_dvds_5_pctable_deudacontratantenombrecompleto1)";
 			}
@@ -90,7 +88,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[6] = 1;
 			}
-			if ( StringUtil.StrCmp(AV110Cuotas_dvds_1_dynamicfiltersselector1, "PCTABLE_DEUDAPLANPAGODOCUMENTADOFOLIO") == 0 && AV111Cuotas_dvds_2_dynamicfiltersoperator1 == 0 && ! StringUtil.StrCmp(StringUtil.RTrim( AV115Cuotas_dvds_6_pctable_deudaplanpagodocumentadofolio1), "") == 0 )
+			if ( StringUtil.StrCmp(AV110Cuotas_dvds_1_dynamicfiltersselector1, "PCTABLE_DEUDAPLANPAGODOCUMENTADOFOLIO") == 0 && AV111Cuotas_dvds_2_dynamicfiltersoperator1 == 0 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV115Cuotas_dvds_6_pctable_deudaplanpagodocumentadofolio1), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PlanPagoDocumentadoFolio] like @lV115Cuotas_dvds_6_pctable_deudaplanpagodocumentadofolio1)";
 			}
@@ -98,7 +96,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[7] = 1;
 			}
-			if ( StringUtil.StrCmp(AV110Cuotas_dvds_1_dynamicfiltersselector1, "PCTABLE_DEUDAPLANPAGODOCUMENTADOFOLIO") == 0 && AV111Cuotas_dvds_2_dynamicfiltersoperator1 == 1 && ! StringUtil.StrCmp(StringUtil.RTrim( AV115Cuotas_dvds_6_pctable_deudaplanpagodocumentadofolio1), "") == 0 )
+			if ( StringUtil.StrCmp(AV110Cuotas_dvds_1_dynamicfiltersselector1, "PCTABLE_DEUDAPLANPAGODOCUMENTADOFOLIO") == 0 && AV111Cuotas_dvds_2_dynamicfiltersoperator1 == 1 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV115Cuotas_dvds_6_pctable_deudaplanpagodocumentadofolio1), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PlanPagoDocumentadoFolio] like '%' + @lV115Cuotas_dvds_6_pctable_deudaplanpagodocumentadofolio1)";
 			}
@@ -196,7 +194,7 @@ namespace GeneXus.Programs
 			}
 			// Dynamic filter 2 applies only when its enabled flag is true. If the flag is false,
 			// none of its clauses are added and slots 19 to 36 are all set to 1.
-			if ( AV120Cuotas_dvds_11_dynamicfiltersenabled2 && StringUtil.StrCmp(AV121Cuotas_dvds_12_dynamicfiltersselector2, "PCTABLE_DEUDAPOLIZANUMERO") == 0 && AV122Cuotas_dvds_13_dynamicfiltersoperator2 == 0 && ! StringUtil.StrCmp(StringUtil.RTrim( AV123Cuotas_dvds_14_pctable_deudapolizanumero2), "") == 0 )
+			if ( AV120Cuotas_dvds_11_dynamicfiltersenabled2 && StringUtil.StrCmp(AV121Cuotas_dvds_12_dynamicfiltersselector2, "PCTABLE_DEUDAPOLIZANUMERO") == 0 && AV122Cuotas_dvds_13_dynamicfiltersoperator2 == 0 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV123Cuotas_dvds_14_pctable_deudapolizanumero2), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PolizaNumero] like @lV123Cuotas_dvds_14_pctable_deudapolizanumero2)";
 			}
@@ -204,7 +202,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[19] = 1;
 			}
-			if ( AV120Cuotas_dvds_11_dynamicfiltersenabled2 && StringUtil.StrCmp(AV121Cuotas_dvds_12_dynamicfiltersselector2, "PCTABLE_DEUDAPOLIZANUMERO") == 0 && AV122Cuotas_dvds_13_dynamicfiltersoperator2 == 1 && ! StringUtil.StrCmp(StringUtil.RTrim( AV123Cuotas_dvds_14_pctable_deudapolizanumero2), "") == 0 )
+			if ( AV120Cuotas_dvds_11_dynamicfiltersenabled2 && StringUtil.StrCmp(AV121Cuotas_dvds_12_dynamicfiltersselector2, "PCTABLE_DEUDAPOLIZANUMERO") == 0 && AV122Cuotas_dvds_13_dynamicfiltersoperator2 == 1 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV123Cuotas_dvds_14_pctable_deudapolizanumero2), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PolizaNumero] like '%' + @lV123Cuotas_dvds_14_pctable_deudapolizanumero2)";
 			}
@@ -212,7 +210,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[20] = 1;
 			}
-			if ( AV120Cuotas_dvds_11_dynamicfiltersenabled2 && StringUtil.StrCmp(AV121Cuotas_dvds_12_dynamicfiltersselector2, "PCTABLE_DEUDACONTRATANTERUT") == 0 && AV122Cuotas_dvds_13_dynamicfiltersoperator2 == 0 && ! StringUtil.StrCmp(StringUtil.RTrim( AV124Cuotas_dvds_15_pctable_deudacontratanterut2), "") == 0 )
+			if ( AV120Cuotas_dvds_11_dynamicfiltersenabled2 && StringUtil.StrCmp(AV121Cuotas_dvds_12_dynamicfiltersselector2, "PCTABLE_DEUDACONTRATANTERUT") == 0 && AV122Cuotas_dvds_13_dynamicfiltersoperator2 == 0 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV124Cuotas_dvds_15_pctable_deudacontratanterut2), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([ContratanteRut] like @lV124Cuotas_dvds_15_pctable_deudacontratanterut2)";
 			}
@@ -220,7 +218,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[21] = 1;
 			}
-			if ( AV120Cuotas_dvds_11_dynamicfiltersenabled2 && StringUtil.StrCmp(AV121Cuotas_dvds_12_dynamicfiltersselector2, "PCTABLE_DEUDACONTRATANTERUT") == 0 && AV122Cuotas_dvds_13_dynamicfiltersoperator2 == 1 && ! StringUtil.StrCmp(StringUtil.RTrim( AV124Cuotas_dvds_15_pctable_deudacontratanterut2), "") == 0 )
+			if ( AV120Cuotas_dvds_11_dynamicfiltersenabled2 && StringUtil.StrCmp(AV121Cuotas_dvds_12_dynamicfiltersselector2, "PCTABLE_DEUDACONTRATANTERUT") == 0 && AV122Cuotas_dvds_13_dynamicfiltersoperator2 == 1 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV124Cuotas_dvds_15_pctable_deudacontratanterut2), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([ContratanteRut] like '%' + @lV124Cuotas_dvds_15_pctable_deudacontratanterut2)";
 			}
@@ -228,7 +226,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[22] = 1;
 			}
-			if ( AV120Cuotas_dvds_11_dynamicfiltersenabled2 && StringUtil.StrCmp(AV121Cuotas_dvds_12_dynamicfiltersselector2, "PCTABLE_DEUDACONTRATANTENOMBRECOMPLETO") == 0 && AV122Cuotas_dvds_13_dynamicfiltersoperator2 == 0 && ! StringUtil.StrCmp(StringUtil.RTrim( AV125Cuotas_dvds_16_pctable_deudacontratantenombrecompleto2), "") == 0 )
+			if ( AV120Cuotas_dvds_11_dynamicfiltersenabled2 && StringUtil.StrCmp(AV121Cuotas_dvds_12_dynamicfiltersselector2, "PCTABLE_DEUDACONTRATANTENOMBRECOMPLETO") == 0 && AV122Cuotas_dvds_13_dynamicfiltersoperator2 == 0 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV125Cuotas_dvds_16_pctable_deudacontratantenombrecompleto2), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([ContratanteNombreCompleto] like @lV125Cuotas_dvds_16_pctable_deudacontratantenombrecompleto2)";
 			}
@@ -236,7 +234,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[23] = 1;
 			}
-			if ( AV120Cuotas_dvds_11_dynamicfiltersenabled2 && StringUtil.StrCmp(AV121Cuotas_dvds_12_dynamicfiltersselector2, "PCTABLE_DEUDACONTRATANTENOMBRECOMPLETO") == 0 && AV122Cuotas_dvds_13_dynamicfiltersoperator2 == 1 && ! StringUtil.StrCmp(StringUtil.RTrim( AV125Cuotas_dvds_16_pctable_deudacontratantenombrecompleto2), "") == 0 )
+			if ( AV120Cuotas_dvds_11_dynamicfiltersenabled2 && StringUtil.StrCmp(AV121Cuotas_dvds_12_dynamicfiltersselector2, "PCTABLE_DEUDACONTRATANTENOMBRECOMPLETO") == 0 && AV122Cuotas_dvds_13_dynamicfiltersoperator2 == 1 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV125Cuotas_dvds_16_pctable_deudacontratantenombrecompleto2), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([ContratanteNombreCompleto] like '%' + @lV125Cuotas_dvds_16_pctable_deudacontratantenombrecompleto2)";
 			}
@@ -244,7 +242,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[24] = 1;
 			}
-			if ( AV120Cuotas_dvds_11_dynamicfiltersenabled2 && StringUtil.StrCmp(AV121Cuotas_dvds_12_dynamicfiltersselector2, "PCTABLE_DEUDAPLANPAGODOCUMENTADOFOLIO") == 0 && AV122Cuotas_dvds_13_dynamicfiltersoperator2 == 0 && ! StringUtil.StrCmp(StringUtil.RTrim( AV126Cuotas_dvds_17_pctable_deudaplanpagodocumentadofolio2), "") == 0 )
+			if ( AV120Cuotas_dvds_11_dynamicfiltersenabled2 && StringUtil.StrCmp(AV121Cuotas_dvds_12_dynamicfiltersselector2, "PCTABLE_DEUDAPLANPAGODOCUMENTADOFOLIO") == 0 && AV122Cuotas_dvds_13_dynamicfiltersoperator2 == 0 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV126Cuotas_dvds_17_pctable_deudaplanpagodocumentadofolio2), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PlanPagoDocumentadoFolio] like @lV126Cuotas_dvds_17_pctable_deudaplanpagodocumentadofolio2)";
 			}
@@ -252,7 +250,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[25] = 1;
 			}
-			if ( AV120Cuotas_dvds_11_dynamicfiltersenabled2 && StringUtil.StrCmp(AV121Cuotas_dvds_12_dynamicfiltersselector2, "PCTABLE_DEUDAPLANPAGODOCUMENTADOFOLIO") == 0 && AV122Cuotas_dvds_13_dynamicfiltersoperator2 == 1 && ! StringUtil.StrCmp(StringUtil.RTrim( AV126Cuotas_dvds_17_pctable_deudaplanpagodocumentadofolio2), "") == 0 )
+			if ( AV120Cuotas_dvds_11_dynamicfiltersenabled2 && StringUtil.StrCmp(AV121Cuotas_dvds_12_dynamicfiltersselector2, "PCTABLE_DEUDAPLANPAGODOCUMENTADOFOLIO") == 0 && AV122Cuotas_dvds_13_dynamicfiltersoperator2 == 1 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV126Cuotas_dvds_17_pctable_deudaplanpagodocumentadofolio2), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PlanPagoDocumentadoFolio] like '%' + @lV126Cuotas_dvds_17_pctable_deudaplanpagodocumentadofolio2)";
 			}
@@ -342,7 +340,7 @@ namespace GeneXus.Programs
 			}
 			// Dynamic filter 3 follows the same rules as filter 2, gated by its own enabled flag,
 			// with slots 37 to 54.
-			if ( AV131Cuotas_dvds_22_dynamicfiltersenabled3 && StringUtil.StrCmp(AV132Cuotas_dvds_23_dynamicfiltersselector3, "PCTABLE_DEUDAPOLIZANUMERO") == 0 && AV133Cuotas_dvds_24_dynamicfiltersoperator3 == 0 && ! StringUtil.StrCmp(StringUtil.RTrim( AV134Cuotas_dvds_25_pctable_deudapolizanumero3), "") == 0 )
+			if ( AV131Cuotas_dvds_22_dynamicfiltersenabled3 && StringUtil.StrCmp(AV132Cuotas_dvds_23_dynamicfiltersselector3, "PCTABLE_DEUDAPOLIZANUMERO") == 0 && AV133Cuotas_dvds_24_dynamicfiltersoperator3 == 0 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV134Cuotas_dvds_25_pctable_deudapolizanumero3), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PolizaNumero] like @lV134Cuotas_dvds_25_pctable_deudapolizanumero3)";
 			}
@@ -350,7 +348,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[37] = 1;
 			}
-			if ( AV131Cuotas_dvds_22_dynamicfiltersenabled3 && StringUtil.StrCmp(AV132Cuotas_dvds_23_dynamicfiltersselector3, "PCTABLE_DEUDAPOLIZANUMERO") == 0 && AV133Cuotas_dvds_24_dynamicfiltersoperator3 == 1 && ! StringUtil.StrCmp(StringUtil.RTrim( AV134Cuotas_dvds_25_pctable_deudapolizanumero3), "") == 0 )
+			if ( AV131Cuotas_dvds_22_dynamicfiltersenabled3 && StringUtil.StrCmp(AV132Cuotas_dvds_23_dynamicfiltersselector3, "PCTABLE_DEUDAPOLIZANUMERO") == 0 && AV133Cuotas_dvds_24_dynamicfiltersoperator3 == 1 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV134Cuotas_dvds_25_pctable_deudapolizanumero3), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PolizaNumero] like '%' + @lV134Cuotas_dvds_25_pctable_deudapolizanumero3)";
 			}
@@ -358,7 +356,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[38] = 1;
 			}
-			if ( AV131Cuotas_dvds_22_dynamicfiltersenabled3 && StringUtil.StrCmp(AV132Cuotas_dvds_23_dynamicfiltersselector3, "PCTABLE_DEUDACONTRATANTERUT") == 0 && AV133Cuotas_dvds_24_dynamicfiltersoperator3 == 0 && ! StringUtil.StrCmp(StringUtil.RTrim( AV135Cuotas_dvds_26_pctable_deudacontratanterut3), "") == 0 )
+			if ( AV131Cuotas_dvds_22_dynamicfiltersenabled3 && StringUtil.StrCmp(AV132Cuotas_dvds_23_dynamicfiltersselector3, "PCTABLE_DEUDACONTRATANTERUT") == 0 && AV133Cuotas_dvds_24_dynamicfiltersoperator3 == 0 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV135Cuotas_dvds_26_pctable_deudacontratanterut3), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([ContratanteRut] like @lV135Cuotas_dvds_26_pctable_deudacontratanterut3)";
 			}
@@ -366,7 +364,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[39] = 1;
 			}
-			if ( AV131Cuotas_dvds_22_dynamicfiltersenabled3 && StringUtil.StrCmp(AV132Cuotas_dvds_23_dynamicfiltersselector3, "PCTABLE_DEUDACONTRATANTERUT") == 0 && AV133Cuotas_dvds_24_dynamicfiltersoperator3 == 1 && ! StringUtil.StrCmp(StringUtil.RTrim( AV135Cuotas_dvds_26_pctable_deudacontratanterut3), "") == 0 )
+			if ( AV131Cuotas_dvds_22_dynamicfiltersenabled3 && StringUtil.StrCmp(AV132Cuotas_dvds_23_dynamicfiltersselector3, "PCTABLE_DEUDACONTRATANTERUT") == 0 && AV133Cuotas_dvds_24_dynamicfiltersoperator3 == 1 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV135Cuotas_dvds_26_pctable_deudacontratanterut3), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([ContratanteRut] like '%' + @lV135Cuotas_dvds_26_pctable_deudacontratanterut3)";
 			}
@@ -374,7 +372,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[40] = 1;
 			}
-			if ( AV131Cuotas_dvds_22_dynamicfiltersenabled3 && StringUtil.StrCmp(AV132Cuotas_dvds_23_dynamicfiltersselector3, "PCTABLE_DEUDACONTRATANTENOMBRECOMPLETO") == 0 && AV133Cuotas_dvds_24_dynamicfiltersoperator3 == 0 && ! StringUtil.StrCmp(StringUtil.RTrim( AV136Cuotas_dvds_27_pctable_deudacontratantenombrecompleto3), "") == 0 )
+			if ( AV131Cuotas_dvds_22_dynamicfiltersenabled3 && StringUtil.StrCmp(AV132Cuotas_dvds_23_dynamicfiltersselector3, "PCTABLE_DEUDACONTRATANTENOMBRECOMPLETO") == 0 && AV133Cuotas_dvds_24_dynamicfiltersoperator3 == 0 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV136Cuotas_dvds_27_pctable_deudacontratantenombrecompleto3), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([ContratanteNombreCompleto] like @lV136Cuotas_dvds_27_pctable_deudacontratantenombrecompleto3)";
 			}
@@ -382,7 +380,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[41] = 1;
 			}
-			if ( AV131Cuotas_dvds_22_dynamicfiltersenabled3 && StringUtil.StrCmp(AV132Cuotas_dvds_23_dynamicfiltersselector3, "PCTABLE_DEUDACONTRATANTENOMBRECOMPLETO") == 0 && AV133Cuotas_dvds_24_dynamicfiltersoperator3 == 1 && ! StringUtil.StrCmp(StringUtil.RTrim( AV136Cuotas_dvds_27_pctable_deudacontratantenombrecompleto3), "") == 0 )
+			if ( AV131Cuotas_dvds_22_dynamicfiltersenabled3 && StringUtil.StrCmp(AV132Cuotas_dvds_23_dynamicfiltersselector3, "PCTABLE_DEUDACONTRATANTENOMBRECOMPLETO") == 0 && AV133Cuotas_dvds_24_dynamicfiltersoperator3 == 1 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV136Cuotas_dvds_27_pctable_deudacontratantenombrecompleto3), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([ContratanteNombreCompleto] like '%' + @lV136Cuotas_dvds_27_pctable_deudacontratantenombrecompleto3)";
 			}
@@ -390,7 +388,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[42] = 1;
 			}
-			if ( AV131Cuotas_dvds_22_dynamicfiltersenabled3 && StringUtil.StrCmp(AV132Cuotas_dvds_23_dynamicfiltersselector3, "PCTABLE_DEUDAPLANPAGODOCUMENTADOFOLIO") == 0 && AV133Cuotas_dvds_24_dynamicfiltersoperator3 == 0 && ! StringUtil.StrCmp(StringUtil.RTrim( AV137Cuotas_dvds_28_pctable_deudaplanpagodocumentadofolio3), "") == 0 )
+			if ( AV131Cuotas_dvds_22_dynamicfiltersenabled3 && StringUtil.StrCmp(AV132Cuotas_dvds_23_dynamicfiltersselector3, "PCTABLE_DEUDAPLANPAGODOCUMENTADOFOLIO") == 0 && AV133Cuotas_dvds_24_dynamicfiltersoperator3 == 0 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV137Cuotas_dvds_28_pctable_deudaplanpagodocumentadofolio3), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PlanPagoDocumentadoFolio] like @lV137Cuotas_dvds_28_pctable_deudaplanpagodocumentadofolio3)";
 			}
@@ -398,7 +396,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[43] = 1;
 			}
-			if ( AV131Cuotas_dvds_22_dynamicfiltersenabled3 && StringUtil.StrCmp(AV132Cuotas_dvds_23_dynamicfiltersselector3, "PCTABLE_DEUDAPLANPAGODOCUMENTADOFOLIO") == 0 && AV133Cuotas_dvds_24_dynamicfiltersoperator3 == 1 && ! StringUtil.StrCmp(StringUtil.RTrim( AV137Cuotas_dvds_28_pctable_deudaplanpagodocumentadofolio3), "") == 0 )
+			if ( AV131Cuotas_dvds_22_dynamicfiltersenabled3 && StringUtil.StrCmp(AV132Cuotas_dvds_23_dynamicfiltersselector3, "PCTABLE_DEUDAPLANPAGODOCUMENTADOFOLIO") == 0 && AV133Cuotas_dvds_24_dynamicfiltersoperator3 == 1 && ! (StringUtil.StrCmp(StringUtil.RTrim( AV137Cuotas_dvds_28_pctable_deudaplanpagodocumentadofolio3), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PlanPagoDocumentadoFolio] like '%' + @lV137Cuotas_dvds_28_pctable_deudaplanpagodocumentadofolio3)";
 			}
@@ -489,7 +487,7 @@ namespace GeneXus.Programs
 			// Column filters come in pairs. When the _sel value is set, the exact match below is
 			// used and this LIKE on the free text is skipped, so the two never narrow the same
 			// column together. RTrim makes a value of only trailing spaces count as empty.
-			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV143Cuotas_dvds_34_tfpctable_deudaplanpagodocumentadofolio_sel), "") == 0 ) && ! StringUtil.StrCmp(StringUtil.RTrim( AV142Cuotas_dvds_33_tfpctable_deudaplanpagodocumentadofolio), "") == 0 )
+			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV143Cuotas_dvds_34_tfpctable_deudaplanpagodocumentadofolio_sel), "") == 0 ) && ! (StringUtil.StrCmp(StringUtil.RTrim( AV142Cuotas_dvds_33_tfpctable_deudaplanpagodocumentadofolio), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PlanPagoDocumentadoFolio] like @lV142Cuotas_dvds_33_tfpctable_deudaplanpagodocumentadofolio)";
 			}
@@ -499,7 +497,7 @@ namespace GeneXus.Programs
 			}
 			// Exact match on the selected folio value. It takes precedence over the LIKE text
 			// above.
-			if ( ! StringUtil.StrCmp(StringUtil.RTrim( AV143Cuotas_dvds_34_tfpctable_deudaplanpagodocumentadofolio_sel), "") == 0 )
+			if ( ! (StringUtil.StrCmp(StringUtil.RTrim( AV143Cuotas_dvds_34_tfpctable_deudaplanpagodocumentadofolio_sel), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PlanPagoDocumentadoFolio] = @AV143Cuotas_dvds_34_tfpctable_deudaplanpagodocumentadofolio_sel)";
 			}
@@ -509,7 +507,7 @@ namespace GeneXus.Programs
 			}
 			// The policy number column filter works the same way: free text with LIKE only when no
 			// exact value is selected.
-			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV145Cuotas_dvds_36_tfpctable_deudapolizanumero_sel), "") == 0 ) && ! StringUtil.StrCmp(StringUtil.RTrim( AV144Cuotas_dvds_35_tfpctable_deudapolizanumero), "") == 0 )
+			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV145Cuotas_dvds_36_tfpctable_deudapolizanumero_sel), "") == 0 ) && ! (StringUtil.StrCmp(StringUtil.RTrim( AV144Cuotas_dvds_35_tfpctable_deudapolizanumero), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PolizaNumero] like @lV144Cuotas_dvds_35_tfpctable_deudapolizanumero)";
 			}
@@ -517,7 +515,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[57] = 1;
 			}
-			if ( ! StringUtil.StrCmp(StringUtil.RTrim( AV145Cuotas_dvds_36_tfpctable_deudapolizanumero_sel), "") == 0 )
+			if ( ! (StringUtil.StrCmp(StringUtil.RTrim( AV145Cuotas_dvds_36_tfpctable_deudapolizanumero_sel), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PolizaNumero] = @AV145Cuotas_dvds_36_tfpctable_deudapolizanumero_sel)";
 			}
@@ -527,7 +525,7 @@ namespace GeneXus.Programs
 			}
 			// The last-instalment column filter: LIKE on the text when nothing is selected, exact
 			// match otherwise.
-			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV147Cuotas_dvds_38_tfpctable_deudaplanpagoultimacuota_sel), "") == 0 ) && ! StringUtil.StrCmp(StringUtil.RTrim( AV146Cuotas_dvds_37_tfpctable_deudaplanpagoultimacuota), "") == 0 )
+			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV147Cuotas_dvds_38_tfpctable_deudaplanpagoultimacuota_sel), "") == 0 ) && ! (StringUtil.StrCmp(StringUtil.RTrim( AV146Cuotas_dvds_37_tfpctable_deudaplanpagoultimacuota), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PlanPagoUltimaCuota] like @lV146Cuotas_dvds_37_tfpctable_deudaplanpagoultimacuota)";
 			}
@@ -535,7 +533,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[59] = 1;
 			}
-			if ( ! StringUtil.StrCmp(StringUtil.RTrim( AV147Cuotas_dvds_38_tfpctable_deudaplanpagoultimacuota_sel), "") == 0 )
+			if ( ! (StringUtil.StrCmp(StringUtil.RTrim( AV147Cuotas_dvds_38_tfpctable_deudaplanpagoultimacuota_sel), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([PlanPagoUltimaCuota] = @AV147Cuotas_dvds_38_tfpctable_deudaplanpagoultimacuota_sel)";
 			}
@@ -545,7 +543,7 @@ namespace GeneXus.Programs
 			}
 			// The holder full-name column filter follows the same precedence between the selected
 			// value and the typed text.
-			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV149Cuotas_dvds_40_tfpctable_deudacontratantenombrecompleto_sel), "") == 0 ) && ! StringUtil.StrCmp(StringUtil.RTrim( AV148Cuotas_dvds_39_tfpctable_deudacontratantenombrecompleto), "") == 0 )
+			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV149Cuotas_dvds_40_tfpctable_deudacontratantenombrecompleto_sel), "") == 0 ) && ! (StringUtil.StrCmp(StringUtil.RTrim( AV148Cuotas_dvds_39_tfpctable_deudacontratantenombrecompleto), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([ContratanteNombreCompleto] like @lV148Cuotas_dvds_39_tfpctable_deudacontratantenombrecompleto)";
 			}
@@ -553,7 +551,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[61] = 1;
 			}
-			if ( ! StringUtil.StrCmp(StringUtil.RTrim( AV149Cuotas_dvds_40_tfpctable_deudacontratantenombrecompleto_sel), "") == 0 )
+			if ( ! (StringUtil.StrCmp(StringUtil.RTrim( AV149Cuotas_dvds_40_tfpctable_deudacontratantenombrecompleto_sel), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([ContratanteNombreCompleto] = @AV149Cuotas_dvds_40_tfpctable_deudacontratantenombrecompleto_sel)";
 			}
@@ -563,7 +561,7 @@ namespace GeneXus.Programs
 			}
 			// The holder RUT column filter follows the same precedence between the selected value
 			// and the typed text.
-			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV151Cuotas_dvds_42_tfpctable_deudacontratanterut_sel), "") == 0 ) && ! StringUtil.StrCmp(StringUtil.RTrim( AV150Cuotas_dvds_41_tfpctable_deudacontratanterut), "") == 0 )
+			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV151Cuotas_dvds_42_tfpctable_deudacontratanterut_sel), "") == 0 ) && ! (StringUtil.StrCmp(StringUtil.RTrim( AV150Cuotas_dvds_41_tfpctable_deudacontratanterut), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([ContratanteRut] like @lV150Cuotas_dvds_41_tfpctable_deudacontratanterut)";
 			}
@@ -571,7 +569,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[63] = 1;
 			}
-			if ( ! StringUtil.StrCmp(StringUtil.RTrim( AV151Cuotas_dvds_42_tfpctable_deudacontratanterut_sel), "") == 0 )
+			if ( ! (StringUtil.StrCmp(StringUtil.RTrim( AV151Cuotas_dvds_42_tfpctable_deudacontratanterut_sel), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([ContratanteRut] = @AV151Cuotas_dvds_42_tfpctable_deudacontratanterut_sel)";
 			}
@@ -599,7 +597,7 @@ namespace GeneXus.Programs
 			}
 			// The validity column filter keeps the same LIKE and exact-match precedence as the
 			// other text columns.
-			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV155Cuotas_dvds_46_tfpctable_deudavigenciapoliza_sel), "") == 0 ) && ! StringUtil.StrCmp(StringUtil.RTrim( AV154Cuotas_dvds_45_tfpctable_deudavigenciapoliza), "") == 0 )
+			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV155Cuotas_dvds_46_tfpctable_deudavigenciapoliza_sel), "") == 0 ) && ! (StringUtil.StrCmp(StringUtil.RTrim( AV154Cuotas_dvds_45_tfpctable_deudavigenciapoliza), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([VigenciaPoliza] like @lV154Cuotas_dvds_45_tfpctable_deudavigenciapoliza)";
 			}
@@ -607,7 +605,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[67] = 1;
 			}
-			if ( ! StringUtil.StrCmp(StringUtil.RTrim( AV155Cuotas_dvds_46_tfpctable_deudavigenciapoliza_sel), "") == 0 )
+			if ( ! (StringUtil.StrCmp(StringUtil.RTrim( AV155Cuotas_dvds_46_tfpctable_deudavigenciapoliza_sel), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([VigenciaPoliza] = @AV155Cuotas_dvds_46_tfpctable_deudavigenciapoliza_sel)";
 			}
@@ -616,7 +614,7 @@ namespace GeneXus.Programs
 				GXv_int3[68] = 1;
 			}
 			// The currency code column filter keeps the same LIKE and exact-match precedence.
-			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV157Cuotas_dvds_48_tfpctable_deudamonedaplanpagocodigo_sel), "") == 0 ) && ! StringUtil.StrCmp(StringUtil.RTrim( AV156Cuotas_dvds_47_tfpctable_deudamonedaplanpagocodigo), "") == 0 )
+			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV157Cuotas_dvds_48_tfpctable_deudamonedaplanpagocodigo_sel), "") == 0 ) && ! (StringUtil.StrCmp(StringUtil.RTrim( AV156Cuotas_dvds_47_tfpctable_deudamonedaplanpagocodigo), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([MonedaPlanPagoCodigo] like @lV156Cuotas_dvds_47_tfpctable_deudamonedaplanpagocodigo)";
 			}
@@ -624,7 +622,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[69] = 1;
 			}
-			if ( ! StringUtil.StrCmp(StringUtil.RTrim( AV157Cuotas_dvds_48_tfpctable_deudamonedaplanpagocodigo_sel), "") == 0 )
+			if ( ! (StringUtil.StrCmp(StringUtil.RTrim( AV157Cuotas_dvds_48_tfpctable_deudamonedaplanpagocodigo_sel), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([MonedaPlanPagoCodigo] = @AV157Cuotas_dvds_48_tfpctable_deudamonedaplanpagocodigo_sel)";
 			}
@@ -687,7 +685,7 @@ namespace GeneXus.Programs
 			}
 			// The tax invoice folio column filter gives precedence to the selected exact value
 			// over the LIKE text.
-			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV165Cuotas_dvds_56_tfpctable_deudafacturafoliotributario_sel), "") == 0 ) && ! StringUtil.StrCmp(StringUtil.RTrim( AV164Cuotas_dvds_55_tfpctable_deudafacturafoliotributario), "") == 0 )
+			if ( ( StringUtil.StrCmp(StringUtil.RTrim( AV165Cuotas_dvds_56_tfpctable_deudafacturafoliotributario_sel), "") == 0 ) && ! (StringUtil.StrCmp(StringUtil.RTrim( AV164Cuotas_dvds_55_tfpctable_deudafacturafoliotributario), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([FacturaFolioTributario] like @lV164Cuotas_dvds_55_tfpctable_deudafacturafoliotributario)";
 			}
@@ -695,7 +693,7 @@ namespace GeneXus.Programs
 			{
 				GXv_int3[77] = 1;
 			}
-			if ( ! StringUtil.StrCmp(StringUtil.RTrim( AV165Cuotas_dvds_56_tfpctable_deudafacturafoliotributario_sel), "") == 0 )
+			if ( ! (StringUtil.StrCmp(StringUtil.RTrim( AV165Cuotas_dvds_56_tfpctable_deudafacturafoliotributario_sel), "") == 0) )
 			{
 				sWhereString = sWhereString + " and ([FacturaFolioTributario] = @AV165Cuotas_dvds_56_tfpctable_deudafacturafoliotributario_sel)";
 			}
