@@ -19,3 +19,9 @@ CREATE TABLE IF NOT EXISTS PCTable_Deuda (
    FacturaFolioTributario VARCHAR(40),
    PRIMARY KEY (SesionId, Secuencia)
 );
+
+-- Table of the Default data store: the grid states saved by the work-with panels, by grid key.
+CREATE TABLE IF NOT EXISTS GridState (
+   GridStateKey VARCHAR(100) NOT NULL PRIMARY KEY,
+   GridStateValue TEXT NOT NULL
+);
