@@ -15,8 +15,8 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void S171()
 		{
-			// The user's typed text becomes this column's own "contains" filter. The cursor then
-			// narrows the suggestions to values that match what is being typed.
+			// The user's typed text becomes this column's own "begins with" filter. The cursor then
+			// narrows the suggestions to values that begin with what is being typed.
 			AV56TFPCTable_DeudaVigenciaPoliza = AV15SearchTxt;
 			// The exact-selection value for this same column is cleared. Otherwise a value already
 			// picked would hide every other suggestion for the column being edited.
@@ -71,8 +71,8 @@ namespace GeneXus.Programs {
 			AV151Cuotas_dvds_42_tfpctable_deudacontratanterut_sel = AV53TFPCTable_DeudaContratanteRut_Sel;
 			AV152Cuotas_dvds_43_tfpctable_deudaplanpagodetallevencimiento = AV54TFPCTable_DeudaPlanPagoDetalleVencimiento;
 			AV153Cuotas_dvds_44_tfpctable_deudaplanpagodetallevencimiento_to = AV55TFPCTable_DeudaPlanPagoDetalleVencimiento_To;
-			// These two copies must stay after lines 16 and 17. Otherwise the cursor would receive
-			// the stale column filter instead of the search text.
+			// These two copies must stay after the two assignments at the top of this routine.
+			// Otherwise the cursor would receive the stale column filter instead of the search text.
 			AV154Cuotas_dvds_45_tfpctable_deudavigenciapoliza = AV56TFPCTable_DeudaVigenciaPoliza;
 			AV155Cuotas_dvds_46_tfpctable_deudavigenciapoliza_sel = AV57TFPCTable_DeudaVigenciaPoliza_Sel;
 			AV156Cuotas_dvds_47_tfpctable_deudamonedaplanpagocodigo = AV58TFPCTable_DeudaMonedaPlanPagoCodigo;
@@ -196,8 +196,8 @@ namespace GeneXus.Programs {
 			lV136Cuotas_dvds_27_pctable_deudacontratantenombrecompleto3 = StringUtil.Concat( StringUtil.RTrim( AV136Cuotas_dvds_27_pctable_deudacontratantenombrecompleto3), "%", "");
 			lV137Cuotas_dvds_28_pctable_deudaplanpagodocumentadofolio3 = StringUtil.Concat( StringUtil.RTrim( AV137Cuotas_dvds_28_pctable_deudaplanpagodocumentadofolio3), "%", "");
 			lV137Cuotas_dvds_28_pctable_deudaplanpagodocumentadofolio3 = StringUtil.Concat( StringUtil.RTrim( AV137Cuotas_dvds_28_pctable_deudaplanpagodocumentadofolio3), "%", "");
-			// The same "%" suffix is built for the column filters. Line 182 produces the pattern
-			// for the search text copied at line 16.
+			// The same "%" suffix is built for the column filters. The lV154 line produces the
+			// pattern for the search text copied at the top of this routine.
 			lV142Cuotas_dvds_33_tfpctable_deudaplanpagodocumentadofolio = StringUtil.Concat( StringUtil.RTrim( AV142Cuotas_dvds_33_tfpctable_deudaplanpagodocumentadofolio), "%", "");
 			lV144Cuotas_dvds_35_tfpctable_deudapolizanumero = StringUtil.Concat( StringUtil.RTrim( AV144Cuotas_dvds_35_tfpctable_deudapolizanumero), "%", "");
 			lV146Cuotas_dvds_37_tfpctable_deudaplanpagoultimacuota = StringUtil.Concat( StringUtil.RTrim( AV146Cuotas_dvds_37_tfpctable_deudaplanpagoultimacuota), "%", "");
@@ -213,7 +213,8 @@ namespace GeneXus.Programs {
 			while ( (pr_sc3.getStatus(5) != 101) )
 			{
 				// BRK6P12 records whether the inner loop has already moved the cursor past this
-				// row. Line 243 relies on it to avoid a second readNext, which would skip a row.
+				// row. The outer loop's last readNext relies on it to avoid a second read, which
+				// would skip a row.
 				BRK6P12 = false;
 				// The row's fields are loaded into the A variables. The inner loop then compares
 				// its following rows against this first one.
@@ -265,8 +266,8 @@ namespace GeneXus.Programs {
 					// One is added per row read, not per distinct key. Three rows with the same
 					// validity give a count of 3.
 					AV27count = (long)(AV27count+1);
-					// The inner loop has advanced the cursor. Setting the flag stops line 243 from
-					// reading again and losing the first row of the next group.
+					// The inner loop has advanced the cursor. Setting the flag stops the outer loop's
+					// last readNext from reading again and losing the first row of the next group.
 					BRK6P12 = true;
 					pr_sc3.readNext(5);
 				}

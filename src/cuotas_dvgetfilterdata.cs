@@ -108,7 +108,8 @@ namespace GeneXus.Programs {
 
       private void executePrivateCatch( object stateInfo )
       {
-         // Exceptions on the pool thread are written to the event log and then rethrown.
+         // Exceptions on the pool thread are written to the event log. Nothing on that thread
+         // could catch them, so they end there and do not take the process down.
          try
          {
             ((cuotas_dvgetfilterdata)stateInfo).executePrivate();
@@ -116,7 +117,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Upgrades for Test", e);
-            throw;
          }
       }
 

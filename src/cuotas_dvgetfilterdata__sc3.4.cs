@@ -92,7 +92,7 @@ namespace GeneXus.Programs {
                                              string AV86SesionId )
       {
          // Collects only the optional clauses. Each one starts with " and ", so they must be
-         // appended after the fixed WHERE that line 97 opens.
+         // appended after the fixed WHERE that the state filter below opens.
          string sWhereString = "" ;
          string scmdbuf;
          short[] GXv_int4;
@@ -750,8 +750,8 @@ namespace GeneXus.Programs {
          {
             GXv_int4[76] = 1;
          }
-         // Last clause pair. Its slots 77 and 78 close the 1 to 78 sequence that the array size at
-         // line 93 must cover.
+         // Last clause pair. Its slots 77 and 78 close the 1 to 78 sequence that the size of
+         // GXv_int4 must cover.
          if ( (String.IsNullOrEmpty(StringUtil.RTrim( AV165Cuotas_dvds_56_tfpctable_deudafacturafoliotributario_sel))) && ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV164Cuotas_dvds_55_tfpctable_deudafacturafoliotributario))) ) )
          {
             sWhereString += " and ([FacturaFolioTributario] like @lV164Cuotas_dvds_55_tfpctable_deudafacturafoliotributario)";

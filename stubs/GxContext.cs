@@ -76,13 +76,13 @@ namespace GeneXus.Application
       }
 
       /// <summary>
-      /// A context made for a submitted (background) call works on the caller's web session and
-      /// data stores.
+      /// A context made for a submitted (background) call works on the caller's web session, and
+      /// on data stores of its own, so that its connections are neither shared with the caller's
+      /// thread nor closed under it when the call ends.
       /// </summary>
       public void SetSubmitInitialConfig( IGxContext callerContext )
       {
          session = callerContext.GetSession();
-         dataStores = ((GxContext)callerContext).dataStores;
       }
 
       public void CloseConnections( )

@@ -1,7 +1,11 @@
 using System;
+using System.Data;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using GeneXus.Application;
 using GeneXus.Programs;
+using Microsoft.Data.Sqlite;
 using Xunit;
 
 namespace Cuotas.Tests
@@ -115,6 +119,32 @@ namespace Cuotas.Tests
 
          new cuotas_dvgetfilterdata(context).executeSubmit("DDO_PCTABLE_DEUDAMONEDAPLANPAGOCODIGO", "", "", out options, out descriptions, out indexes);
          Assert.True(string.IsNullOrEmpty(options + descriptions + indexes));
+      }
+
+      [Fact]
+      public void ASubmittedCallRunsOnItsOwnConnectionsAndItsFailureIsLoggedNotThrown( )
+      {
+         AddDebt(1, ("PolizaNumero", "P1"));
+         StringWriter log = new StringWriter();
+         TextWriter standardError = Console.Error;
+         Console.SetError(log);
+         try
+         {
+            session.Set("cEstado", "VIGENTE");
+            new cuotas_dvgetfilterdata(context).executeSubmit("DDO_PCTABLE_DEUDAPOLIZANUMERO", "", "", out _, out _, out _);
+            SpinWait.SpinUntil(( ) => log.ToString().Contains("JsonException"), TimeSpan.FromSeconds(10));
+         }
+         finally
+         {
+            Console.SetError(standardError);
+         }
+         Assert.Contains("JsonException", log.ToString());
+
+         session.Set("cEstado", "[\"VIGENTE\"]");
+         SqliteConnection connection = context.GetDataStore("SC3").Connection;
+         new cuotas_dvgetfilterdata(context).executeSubmit("DDO_PCTABLE_DEUDAPOLIZANUMERO", "", "", out _, out _, out _);
+         SpinWait.SpinUntil(( ) => connection.State != ConnectionState.Open, TimeSpan.FromSeconds(2));
+         Assert.Equal(ConnectionState.Open, connection.State);
       }
 
       [Fact]
