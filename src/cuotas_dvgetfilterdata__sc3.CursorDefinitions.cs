@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
 				// text fields, or a value and its "_to" for dates and amounts. That gives 1 + 3 ×
 				// 18 + 24 = 79 entries. Any new filter has to be added at the same position in
 				// both lists.
-				Object[] 						conditional61 = new Object[] {
+				Object[] prmP006P2 = new Object[] {
 					new Object[]{ "@AV86SesionId",SqlDbType.VarChar,400,0} ,
 					new Object[]{ "@lV112Cuotas_dvds_3_pctable_deudapolizanumero1",SqlDbType.VarChar,2500,0} ,
 					new Object[]{ "@lV112Cuotas_dvds_3_pctable_deudapolizanumero1",SqlDbType.VarChar,2500,0} ,
@@ -109,10 +109,10 @@ namespace GeneXus.Programs {
 					new Object[]{ "@lV164Cuotas_dvds_55_tfpctable_deudafacturafoliotributario",SqlDbType.VarChar,40,0} ,
 					new Object[]{ "@AV165Cuotas_dvds_56_tfpctable_deudafacturafoliotributario_sel",SqlDbType.VarChar,40,0}
 				};
-				// This holds the same 79 entries as conditional61 in the same order. P006P3
+				// This holds the same 79 entries as prmP006P2 in the same order. P006P3
 				// through P006P9 all bind through this one array, so a change here reaches those
 				// seven cursors and never P006P2.
-				Object[] 						conditional62 = new Object[] {
+				Object[] prmP006P3toP9 = new Object[] {
 					new Object[]{ "@AV86SesionId",SqlDbType.VarChar,400,0} ,
 					new Object[]{ "@lV112Cuotas_dvds_3_pctable_deudapolizanumero1",SqlDbType.VarChar,2500,0} ,
 					new Object[]{ "@lV112Cuotas_dvds_3_pctable_deudapolizanumero1",SqlDbType.VarChar,2500,0} ,
@@ -193,22 +193,22 @@ namespace GeneXus.Programs {
 					new Object[]{ "@lV164Cuotas_dvds_55_tfpctable_deudafacturafoliotributario",SqlDbType.VarChar,40,0} ,
 					new Object[]{ "@AV165Cuotas_dvds_56_tfpctable_deudafacturafoliotributario_sel",SqlDbType.VarChar,40,0}
 				};
-				// Cursor P006P2 binds through conditional61, while P006P3 to P006P9 all share
-				// conditional62. The two lists now hold the same entries in the same order, but
+				// Cursor P006P2 binds through prmP006P2, while P006P3 to P006P9 all share
+				// prmP006P3toP9. The two lists hold the same entries in the same order, but
 				// they are separate arrays, so an edit to one reaches only the cursors that use
 				// it. Each definition's place in this array is its index, so inserting or
 				// reordering entries moves every later cursor to a new position. None of the eight
 				// carries literal SQL text; all pass "scmdbuf". All set GxCacheFrequency.OFF, so
 				// their results are not served from a cache.
 				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("P006P2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,conditional61 , 100,GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P006P3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,conditional62 , 100,GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P006P4", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,conditional62 , 100,GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P006P5", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,conditional62 , 100,GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P006P6", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,conditional62 , 100,GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P006P7", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,conditional62 , 100,GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P006P8", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,conditional62 , 100,GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P006P9", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,conditional62 , 100,GxCacheFrequency.OFF ,true,false )
+					new GeneXus.Data.NTier.ADO.CursorDef("P006P2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006P2 , 100,GxCacheFrequency.OFF ,true,false )
+					,new GeneXus.Data.NTier.ADO.CursorDef("P006P3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006P3toP9 , 100,GxCacheFrequency.OFF ,true,false )
+					,new GeneXus.Data.NTier.ADO.CursorDef("P006P4", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006P3toP9 , 100,GxCacheFrequency.OFF ,true,false )
+					,new GeneXus.Data.NTier.ADO.CursorDef("P006P5", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006P3toP9 , 100,GxCacheFrequency.OFF ,true,false )
+					,new GeneXus.Data.NTier.ADO.CursorDef("P006P6", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006P3toP9 , 100,GxCacheFrequency.OFF ,true,false )
+					,new GeneXus.Data.NTier.ADO.CursorDef("P006P7", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006P3toP9 , 100,GxCacheFrequency.OFF ,true,false )
+					,new GeneXus.Data.NTier.ADO.CursorDef("P006P8", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006P3toP9 , 100,GxCacheFrequency.OFF ,true,false )
+					,new GeneXus.Data.NTier.ADO.CursorDef("P006P9", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006P3toP9 , 100,GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
