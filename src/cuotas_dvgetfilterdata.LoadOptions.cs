@@ -222,7 +222,7 @@ namespace GeneXus.Programs {
 					BRK6P2 = false;
 					A364PCTable_DeudaSesionId = P006P2_A364PCTable_DeudaSesionId[0];
 					A365PCTable_DeudaSecuencia = P006P2_A365PCTable_DeudaSecuencia[0];
-					AV27count = (long)(AV27count+1);
+					AV27count = AV27count+1;
 					BRK6P2 = true;
 					pr_sc3.readNext(0);
 				}
@@ -457,7 +457,7 @@ namespace GeneXus.Programs {
 					BRK6P4 = false;
 					A364PCTable_DeudaSesionId = P006P3_A364PCTable_DeudaSesionId[0];
 					A365PCTable_DeudaSecuencia = P006P3_A365PCTable_DeudaSecuencia[0];
-					AV27count = (long)(AV27count+1);
+					AV27count = AV27count+1;
 					BRK6P4 = true;
 					pr_sc3.readNext(1);
 				}
@@ -692,7 +692,7 @@ namespace GeneXus.Programs {
 					BRK6P6 = false;
 					A364PCTable_DeudaSesionId = P006P4_A364PCTable_DeudaSesionId[0];
 					A365PCTable_DeudaSecuencia = P006P4_A365PCTable_DeudaSecuencia[0];
-					AV27count = (long)(AV27count+1);
+					AV27count = AV27count+1;
 					BRK6P6 = true;
 					pr_sc3.readNext(2);
 				}
@@ -927,7 +927,7 @@ namespace GeneXus.Programs {
 					BRK6P8 = false;
 					A364PCTable_DeudaSesionId = P006P5_A364PCTable_DeudaSesionId[0];
 					A365PCTable_DeudaSecuencia = P006P5_A365PCTable_DeudaSecuencia[0];
-					AV27count = (long)(AV27count+1);
+					AV27count = AV27count+1;
 					BRK6P8 = true;
 					pr_sc3.readNext(3);
 				}
@@ -1162,7 +1162,7 @@ namespace GeneXus.Programs {
 					BRK6P10 = false;
 					A364PCTable_DeudaSesionId = P006P6_A364PCTable_DeudaSesionId[0];
 					A365PCTable_DeudaSecuencia = P006P6_A365PCTable_DeudaSecuencia[0];
-					AV27count = (long)(AV27count+1);
+					AV27count = AV27count+1;
 					BRK6P10 = true;
 					pr_sc3.readNext(4);
 				}
@@ -1397,7 +1397,7 @@ namespace GeneXus.Programs {
 					BRK6P14 = false;
 					A364PCTable_DeudaSesionId = P006P8_A364PCTable_DeudaSesionId[0];
 					A365PCTable_DeudaSecuencia = P006P8_A365PCTable_DeudaSecuencia[0];
-					AV27count = (long)(AV27count+1);
+					AV27count = AV27count+1;
 					BRK6P14 = true;
 					pr_sc3.readNext(6);
 				}
@@ -1632,7 +1632,7 @@ namespace GeneXus.Programs {
 					BRK6P16 = false;
 					A364PCTable_DeudaSesionId = P006P9_A364PCTable_DeudaSesionId[0];
 					A365PCTable_DeudaSecuencia = P006P9_A365PCTable_DeudaSecuencia[0];
-					AV27count = (long)(AV27count+1);
+					AV27count = AV27count+1;
 					BRK6P16 = true;
 					pr_sc3.readNext(7);
 				}

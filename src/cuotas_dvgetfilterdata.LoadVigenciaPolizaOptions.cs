@@ -265,7 +265,7 @@ namespace GeneXus.Programs {
 					A365PCTable_DeudaSecuencia = P006P7_A365PCTable_DeudaSecuencia[0];
 					// One is added per row read, not per distinct key. Three rows with the same
 					// validity give a count of 3.
-					AV27count = (long)(AV27count+1);
+					AV27count = AV27count+1;
 					// The inner loop has advanced the cursor. Setting the flag stops the outer loop's
 					// last readNext from reading again and losing the first row of the next group.
 					BRK6P12 = true;

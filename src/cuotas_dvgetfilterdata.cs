@@ -353,7 +353,7 @@ namespace GeneXus.Programs {
             }
             // Names that match no branch are ignored, and if a name appears twice the later entry
             // overwrites the earlier one.
-            AV108GXV1 = (int)(AV108GXV1+1);
+            AV108GXV1 = AV108GXV1+1;
          }
          // Only the first three dynamic filters are read; any further entries in the collection
          // are ignored. Each level is read only when the collection holds at least that many

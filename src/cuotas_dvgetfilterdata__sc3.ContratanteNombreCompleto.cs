@@ -104,7 +104,7 @@ namespace GeneXus.Programs
         // The status IN list is inlined from the collection, not bound as a parameter, so it uses
         // no slot in the flag array. It is always present, which means every row must match one of
         // the listed statuses.
-        scmdbuf = scmdbuf + " WHERE (" + new GeneXus.Data.GxDbmsUtils( new GeneXus.Data.GxSqlServer()).ValueList((System.Collections.IList) AV87cEstado, "[Estado] IN (", ")") + ")";
+        scmdbuf = scmdbuf + " WHERE (" + new GeneXus.Data.GxDbmsUtils( new GeneXus.Data.GxSqlServer()).ValueList(AV87cEstado, "[Estado] IN (", ")") + ")";
         // The session filter is unconditional and is the only always-bound parameter. It keeps a
         // session from seeing rows that belong to another session.
         scmdbuf = scmdbuf + " and ([SesionId] = @AV86SesionId)";

@@ -106,7 +106,7 @@ namespace GeneXus.Programs {
          // The state filter is written into the SQL as a literal value list, not bound as a
          // parameter, so it has no slot in the flag array. It opens the WHERE clause and is always
          // present.
-         scmdbuf = scmdbuf + " WHERE (" + new GxDbmsUtils( (IGxDataRecord)(new GxSqlServer())).ValueList((System.Collections.IList)(AV87cEstado), "[Estado] IN (", ")") + ")";
+         scmdbuf = scmdbuf + " WHERE (" + new GxDbmsUtils( new GxSqlServer()).ValueList(AV87cEstado, "[Estado] IN (", ")") + ")";
          // The session condition is always emitted, so every read is limited to the rows of one
          // session whatever other filters are set. Its parameter is never marked unused.
          scmdbuf = scmdbuf + " and ([SesionId] = @AV86SesionId)";

@@ -93,7 +93,7 @@ namespace GeneXus.Programs {
 			Object[] GXv_Object2;
 			GXv_Object2 = new Object [2];
 			scmdbuf = "SELECT [SesionId], [MonedaPlanPagoCodigo], [Estado], [FacturaFolioTributario], [FechaPago], [ValorPesosHoy], [PlanPagoDetalleValor], [VigenciaPoliza], [PlanPagoDetalleVencimiento], [PlanPagoUltimaCuota], [PolizaVigenciaHasta], [PolizaVigenciaDesde], [PlanPagoDocumentadoFolio], [ContratanteNombreCompleto], [ContratanteRut], [PolizaNumero], [Secuencia] FROM [PCTable_Deuda]";
-			scmdbuf = scmdbuf + " WHERE (" + new GeneXus.Data.GxDbmsUtils(new GeneXus.Data.GxSqlServer()).ValueList((System.Collections.IList)AV87cEstado, "[Estado] IN (", ")") + ")";
+			scmdbuf = scmdbuf + " WHERE (" + new GeneXus.Data.GxDbmsUtils(new GeneXus.Data.GxSqlServer()).ValueList(AV87cEstado, "[Estado] IN (", ")") + ")";
 			scmdbuf = scmdbuf + " and ([SesionId] = @AV86SesionId)";
 			if ( StringUtil.StrCmp(AV110Cuotas_dvds_1_dynamicfiltersselector1, "PCTABLE_DEUDAPOLIZANUMERO") == 0 && ( AV111Cuotas_dvds_2_dynamicfiltersoperator1 == 0 ) && ! string.IsNullOrEmpty(StringUtil.RTrim( AV112Cuotas_dvds_3_pctable_deudapolizanumero1)) )
 			{

@@ -103,7 +103,7 @@ namespace GeneXus.Programs {
          // The allowed statuses are written into the SQL text as a literal value list built from
          // AV87cEstado, not passed as parameters. This IN condition is always present and has no
          // slot in the flag array.
-         scmdbuf = scmdbuf + " WHERE (" + new GeneXus.Data.GxDbmsUtils( new GeneXus.Data.GxSqlServer()).ValueList((System.Collections.IList)(AV87cEstado), "[Estado] IN (", ")") + ")";
+         scmdbuf = scmdbuf + " WHERE (" + new GeneXus.Data.GxDbmsUtils( new GeneXus.Data.GxSqlServer()).ValueList(AV87cEstado, "[Estado] IN (", ")") + ")";
          // The session condition is always applied, so rows from other sessions never come back,
          // whatever the other filters are. Like the status list, it has no flag slot.
          scmdbuf = scmdbuf + " and ([SesionId] = @AV86SesionId)";
