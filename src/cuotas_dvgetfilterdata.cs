@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using System;
 using System.Threading;
-using System.Xml.Serialization;
 namespace GeneXus.Programs {
    public partial class cuotas_dvgetfilterdata : GXProcedure
    {

@@ -1,7 +1,4 @@
 using System;
-using System.Data.OleDb;
-using System.Data.Common;
-using System.Data.SqlTypes;
 using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs

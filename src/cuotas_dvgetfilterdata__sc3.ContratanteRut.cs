@@ -1,8 +1,6 @@
 using System;
-using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class cuotas_dvgetfilterdata__sc3 : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper

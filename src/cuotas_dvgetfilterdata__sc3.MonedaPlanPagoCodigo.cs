@@ -1,12 +1,6 @@
 using System;
-#if !NETCORE
-using System.Data.SqlTypes;
-#endif
-using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Data;
-using GeneXus.Programs;
 
 namespace GeneXus.Programs {
 	public partial class cuotas_dvgetfilterdata__sc3 : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper

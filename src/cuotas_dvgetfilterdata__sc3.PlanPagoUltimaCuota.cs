@@ -1,7 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Data;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -6,7 +6,6 @@ namespace GeneXus.Programs
 	using GeneXus.Utils;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
-	using GeneXus.Programs;
 
 	public partial class cuotas_dvgetfilterdata__sc3 : DataStoreHelperBase , IDataStoreHelper
 	{

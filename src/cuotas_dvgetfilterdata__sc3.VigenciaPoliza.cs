@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Generic;
 using GeneXus.Utils;
-using GeneXus.Procedure;
 using GeneXus.Application;
-using System.Data.SqlTypes;
 namespace GeneXus.Programs {
    public partial class cuotas_dvgetfilterdata__sc3 : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Programs;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class cuotas_dvgetfilterdata__sc3 : DataStoreHelperBase, IDataStoreHelper

@@ -38,9 +38,9 @@ namespace Cuotas.Tests
          SdtWWPGridState state = new SdtWWPGridState();
          Assert.True(state.FromXml(new loadgridstate(context).executeUdp(key), null, "WWPGridState", "PortalCorredores"));
 
-         SdtWWPGridState_FilterValue filter = (SdtWWPGridState_FilterValue)state.gxTpr_Filtervalues.Item(1);
+         SdtWWPGridState_FilterValue filter = state.gxTpr_Filtervalues.Item(1);
          Assert.Equal(("TFPCTABLE_DEUDAFECHAPAGO", "2024-01-01", "2024-06-30"), (filter.gxTpr_Name, filter.gxTpr_Value, filter.gxTpr_Valueto));
-         SdtWWPGridState_DynamicFilter dynamicFilter = (SdtWWPGridState_DynamicFilter)state.gxTpr_Dynamicfilters.Item(1);
+         SdtWWPGridState_DynamicFilter dynamicFilter = state.gxTpr_Dynamicfilters.Item(1);
          Assert.Equal(("PCTABLE_DEUDACONTRATANTERUT", (short)1, "76", ""), (dynamicFilter.gxTpr_Selected, dynamicFilter.gxTpr_Operator, dynamicFilter.gxTpr_Value, dynamicFilter.gxTpr_Valueto));
       }
 

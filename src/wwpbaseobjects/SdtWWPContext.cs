@@ -1,4 +1,3 @@
-using System;
 using GeneXus.Utils;
 namespace GeneXus.Programs.wwpbaseobjects {
    /// <summary>The context of the work-with panels; this program reads none of its members.</summary>

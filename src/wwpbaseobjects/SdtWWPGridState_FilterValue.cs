@@ -1,4 +1,3 @@
-using System;
 using System.Xml.Serialization;
 using GeneXus.Utils;
 namespace GeneXus.Programs.wwpbaseobjects {

@@ -1,4 +1,3 @@
-using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
 namespace GeneXus.Programs.wwpbaseobjects {
