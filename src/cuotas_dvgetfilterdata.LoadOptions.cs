@@ -233,7 +233,7 @@ namespace GeneXus.Programs {
 				if ( AV20Options.Count == 50 )
 				{
 					/* Exit For each command. Update data (if necessary), close cursors & exit. */
-					if (true) break;
+					break;
 				}
 				if (!BRK6P2) { BRK6P2 = true; pr_sc3.readNext(0); }
 			}
@@ -468,7 +468,7 @@ namespace GeneXus.Programs {
 				if ( AV20Options.Count == 50 )
 				{
 					/* Exit For each command. Update data (if necessary), close cursors & exit. */
-					if (true) break;
+					break;
 				}
 				if (!BRK6P4) { BRK6P4 = true; pr_sc3.readNext(1); }
 			}
@@ -703,7 +703,7 @@ namespace GeneXus.Programs {
 				if ( AV20Options.Count == 50 )
 				{
 					/* Exit For each command. Update data (if necessary), close cursors & exit. */
-					if (true) break;
+					break;
 				}
 				if (!BRK6P6) { BRK6P6 = true; pr_sc3.readNext(2); }
 			}
@@ -938,7 +938,7 @@ namespace GeneXus.Programs {
 				if ( AV20Options.Count == 50 )
 				{
 					/* Exit For each command. Update data (if necessary), close cursors & exit. */
-					if (true) break;
+					break;
 				}
 				if (!BRK6P8) { BRK6P8 = true; pr_sc3.readNext(3); }
 			}
@@ -1173,7 +1173,7 @@ namespace GeneXus.Programs {
 				if ( AV20Options.Count == 50 )
 				{
 					/* Exit For each command. Update data (if necessary), close cursors & exit. */
-					if (true) break;
+					break;
 				}
 				if (!BRK6P10) { BRK6P10 = true; pr_sc3.readNext(4); }
 			}
@@ -1408,7 +1408,7 @@ namespace GeneXus.Programs {
 				if ( AV20Options.Count == 50 )
 				{
 					/* Exit For each command. Update data (if necessary), close cursors & exit. */
-					if (true) break;
+					break;
 				}
 				if (!BRK6P14) { BRK6P14 = true; pr_sc3.readNext(6); }
 			}
@@ -1643,7 +1643,7 @@ namespace GeneXus.Programs {
 				if ( AV20Options.Count == 50 )
 				{
 					/* Exit For each command. Update data (if necessary), close cursors & exit. */
-					if (true) break;
+					break;
 				}
 				if (!BRK6P16) { BRK6P16 = true; pr_sc3.readNext(7); }
 			}

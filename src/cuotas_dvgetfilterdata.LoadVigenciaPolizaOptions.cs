@@ -291,7 +291,7 @@ namespace GeneXus.Programs {
 				if ( AV20Options.Count == 50 )
 				{
 					/* Exit For each command. Update data (if necessary), close cursors & exit. */
-					if (true) break;
+					break;
 				}
 				// The cursor is advanced here only when the inner loop has not already done so.
 				// This keeps each row read exactly once.

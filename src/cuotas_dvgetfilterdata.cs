@@ -126,12 +126,8 @@ namespace GeneXus.Programs {
          AV20Options = new GxSimpleCollection<string>();
          AV23OptionsDesc = new GxSimpleCollection<string>();
          AV25OptionIndexes = new GxSimpleCollection<string>();
-         // The authorization check writes into a temporary flag first and is then copied into
-         // AV8IsAuthorized. An unauthorized caller skips all loading and gets empty arrays, not an
-         // error.
-         GXt_boolean1 = AV8IsAuthorized;
-         new GeneXus.Programs.wwpbaseobjects.secisauthbyfunctionalitykey(context ).execute( "cuotas", out  GXt_boolean1) ;
-         AV8IsAuthorized = GXt_boolean1;
+         // An unauthorized caller skips all loading and gets empty arrays, not an error.
+         new GeneXus.Programs.wwpbaseobjects.secisauthbyfunctionalitykey(context ).execute( "cuotas", out  AV8IsAuthorized) ;
          if ( AV8IsAuthorized )
          {
             // The WWP context is loaded only after authorization has passed, so it is never
@@ -864,7 +860,6 @@ namespace GeneXus.Programs {
       private DateTime AV84PCTable_DeudaPolizaVigenciaHasta3 ;
       private DateTime AV85PCTable_DeudaPolizaVigenciaHasta_To3 ;
       private bool AV8IsAuthorized ;
-      private bool GXt_boolean1 ;
       private bool returnInSub ;
       private bool AV36DynamicFiltersEnabled2 ;
       private bool AV40DynamicFiltersEnabled3 ;

@@ -36,7 +36,7 @@ namespace GeneXus.Programs.wwpbaseobjects {
             A2GridStateValue = P00012_A2GridStateValue[0];
             AV9GridStateXML = A2GridStateValue;
             /* Exiting from a For First loop. */
-            if (true) break;
+            break;
          }
          pr_default.close(0);
       }
