@@ -256,7 +256,7 @@ namespace GeneXus.Programs {
          // default.
          while ( AV108GXV1 <= AV30GridState.gxTpr_Filtervalues.Count )
          {
-            AV31GridStateFilterValue = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue)AV30GridState.gxTpr_Filtervalues.Item(AV108GXV1));
+            AV31GridStateFilterValue = AV30GridState.gxTpr_Filtervalues.Item(AV108GXV1);
             if ( StringUtil.StrCmp(AV31GridStateFilterValue.gxTpr_Name, "TFPCTABLE_DEUDAPLANPAGODOCUMENTADOFOLIO") == 0 )
             {
                AV44TFPCTable_DeudaPlanPagoDocumentadoFolio = AV31GridStateFilterValue.gxTpr_Value;
@@ -356,7 +356,7 @@ namespace GeneXus.Programs {
          if ( AV30GridState.gxTpr_Dynamicfilters.Count >= 1 )
          {
             // The first dynamic filter is read from position 1, because the collection is 1-based.
-            AV32GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV30GridState.gxTpr_Dynamicfilters.Item(1));
+            AV32GridStateDynamicFilter = AV30GridState.gxTpr_Dynamicfilters.Item(1);
             // The operator and value are stored only when the selector matches one of the known
             // names. Otherwise both keep their defaults, while the selector string is still kept.
             AV33DynamicFiltersSelector1 = AV32GridStateDynamicFilter.gxTpr_Selected;
@@ -399,7 +399,7 @@ namespace GeneXus.Programs {
                // The enabled flag for row 2 is set as soon as a second entry exists, even when its
                // selector matches none of the names below.
                AV36DynamicFiltersEnabled2 = true;
-               AV32GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV30GridState.gxTpr_Dynamicfilters.Item(2));
+               AV32GridStateDynamicFilter = AV30GridState.gxTpr_Dynamicfilters.Item(2);
                AV37DynamicFiltersSelector2 = AV32GridStateDynamicFilter.gxTpr_Selected;
                if ( StringUtil.StrCmp(AV37DynamicFiltersSelector2, "PCTABLE_DEUDAPOLIZANUMERO") == 0 )
                {
@@ -438,7 +438,7 @@ namespace GeneXus.Programs {
                   // As with row 2, row 3 is marked enabled from the entry count alone, whatever
                   // its selector holds.
                   AV40DynamicFiltersEnabled3 = true;
-                  AV32GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV30GridState.gxTpr_Dynamicfilters.Item(3));
+                  AV32GridStateDynamicFilter = AV30GridState.gxTpr_Dynamicfilters.Item(3);
                   AV41DynamicFiltersSelector3 = AV32GridStateDynamicFilter.gxTpr_Selected;
                   if ( StringUtil.StrCmp(AV41DynamicFiltersSelector3, "PCTABLE_DEUDAPOLIZANUMERO") == 0 )
                   {
