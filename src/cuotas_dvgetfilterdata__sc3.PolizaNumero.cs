@@ -1,4 +1,3 @@
-#pragma warning disable 162
 namespace GeneXus.Programs
 {
 	using System;
@@ -93,7 +92,6 @@ namespace GeneXus.Programs
 												string A364PCTable_DeudaSesionId ,
 												string AV86SesionId )
 		{
-			// MethodCanBeStatic
 			string sWhereString = "";
 			string scmdbuf;
 			short[] GXv_int346;
